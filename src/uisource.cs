@@ -1,0 +1,7 @@
+namespace AppServerClient
+{
+    public enum uisource
+    {
+        Cli
+    }
+}

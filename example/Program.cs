@@ -9,5 +9,5 @@ if (!UniPrnMonitor.m_dctCommands.TryGetValue(args[0], out monitor.cmd))
 }
 var send = new AppServerApiSendKeysInternal { id = args[1], keys = args[2] };
 Console.WriteLine($"source {monitor.source} cmd {monitor.cmd} clear {monitor.clear}");
-Console.WriteLine($"id {send.id} keys {send.keys} wait {send.wait} delay {send.delay}");
+Console.WriteLine($"id {send.id} keys {send.keys}");
 return 0;

@@ -8,7 +8,7 @@ namespace AppServerClient
         /// <summary>
         /// Default 0 equals UNIPRN_DISABLE.
         /// </summary>
-        public int cmd = 0;
+        public int cmd = UniPrnMonitor.UNIPRN_DISABLE;
         public int clear = 0;
     }
 
@@ -19,9 +19,9 @@ namespace AppServerClient
         /// </summary>
         public static Dictionary<string, int> m_dctCommands = new Dictionary<string, int>()
         {
-            {"disable", 0},
-            {"enable", 1},
-            {"getinfo", 2}
+            {"disable", UNIPRN_DISABLE},
+            {"enable", UNIPRN_ENABLE},
+            {"getinfo", UNIPRN_GETINFO}
         };
 
         public const int UNIPRN_DISABLE = 0;
